@@ -26,7 +26,7 @@ namespace Microsoft.Reporting.WinForms
     public class Report
     {
         private readonly Dictionary<string, string> _valores = new Dictionary<string, string>();
-        private Assembly _ensamblado;
+        private XDocument _definicion;
         private string _reportEmbeddedResource;
 
         public string ReportEmbeddedResource
@@ -38,7 +38,10 @@ namespace Microsoft.Reporting.WinForms
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                _ensamblado = Assembly.GetCallingAssembly();
+                using (Stream definicion = Assembly.GetCallingAssembly().GetManifestResourceStream(value))
+                {
+                    _definicion = XDocument.Load(definicion);
+                }
                 _reportEmbeddedResource = value;
             }
         }
@@ -84,10 +87,7 @@ namespace Microsoft.Reporting.WinForms
 
         private IEnumerable<XElement> Elementos(string nombre)
         {
-            using (Stream definicion = _ensamblado.GetManifestResourceStream(_reportEmbeddedResource))
-            {
-                return XDocument.Load(definicion).Descendants().Where(e => e.Name.LocalName == nombre).ToList();
-            }
+            return _definicion.Descendants().Where(e => e.Name.LocalName == nombre);
         }
     }
 
