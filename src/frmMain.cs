@@ -103,7 +103,7 @@ namespace ReporteTorroBex
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             // FilterIndex is 1-based in filter order: 1 writes the PDF, 2 the Word bytes, 3 the
             // Excel bytes.
-            saveFileDialog1.Filter = "PDF files (.pdf)|.pdf| Doc files (.doc)|.doc| Excel files (.xls)|.xls";
+            saveFileDialog1.Filter = "PDF files (.pdf)|*.pdf| Doc files (.doc)|*.doc| Excel files (.xls)|*.xls";
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
