@@ -22,7 +22,7 @@ namespace ReporteTorroBex
         Caratula.Sistema Sistema = new Caratula.Sistema();
         Caratula.DatosCaratula dc = new Caratula.DatosCaratula();
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             // Runs on Load, after InitializeComponent, so the report viewer exists before
             // parameters are set on it.
