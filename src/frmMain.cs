@@ -55,17 +55,17 @@ namespace ReporteTorroBex
             {
                 // Each call sets one parameter by name; every name must match a parameter declared
                 // in the embedded Caratula.rdlc.
-                AgregarParametroFactura("interno", dc.INTERNO);
-                AgregarParametroFactura("aduana", dc.IDADUANA);               
+                AgregarParametro("interno", dc.INTERNO);
+                AgregarParametro("aduana", dc.IDADUANA);               
                 // Proveedor and lugarDeEntrega always go out as empty strings; only the other
                 // fields come from dc.
-                AgregarParametroFactura("proveedor", "");
+                AgregarParametro("proveedor", "");
                 // Joins the two invoice fields with one space, so "A1" and "B2" print as "A1 B2".
-                AgregarParametroFactura("factura", dc.FACTURAS3 + " " + dc.FACTURAS7);
-                AgregarParametroFactura("cuit", dc.CUITCLIENTE);
-                AgregarParametroFactura("cliente", dc.FACTURAS);
-                AgregarParametroFactura("banco", dc.DCBANCOS);
-                AgregarParametroFactura("lugarDeEntrega", "");
+                AgregarParametro("factura", dc.FACTURAS3 + " " + dc.FACTURAS7);
+                AgregarParametro("cuit", dc.CUITCLIENTE);
+                AgregarParametro("cliente", dc.FACTURAS);
+                AgregarParametro("banco", dc.DCBANCOS);
+                AgregarParametro("lugarDeEntrega", "");
 
                 RV_CARATULA.RefreshReport();
             }
@@ -79,14 +79,14 @@ namespace ReporteTorroBex
         /// Sets a single named parameter on the local report, leaving the others already set in
         /// place.
         /// </summary>
-        private void AgregarParametroFactura(string NombreParametro, string Valor)
+        private void AgregarParametro(string NombreParametro, string Valor)
         {
-            Microsoft.Reporting.WinForms.ReportParameter parametro1 = new Microsoft.Reporting.WinForms.ReportParameter();
-            parametro1.Name = NombreParametro;
-            parametro1.Values.Add(Valor);
+            Microsoft.Reporting.WinForms.ReportParameter parametro = new Microsoft.Reporting.WinForms.ReportParameter();
+            parametro.Name = NombreParametro;
+            parametro.Values.Add(Valor);
 
-            Microsoft.Reporting.WinForms.ReportParameter[] mParm = { parametro1 };
-            (this.RV_CARATULA.LocalReport as Microsoft.Reporting.WinForms.Report).SetParameters(mParm);
+            Microsoft.Reporting.WinForms.ReportParameter[] parametros = { parametro };
+            (this.RV_CARATULA.LocalReport as Microsoft.Reporting.WinForms.Report).SetParameters(parametros);
         }
 
         private void btn_guardarCaratula_Click(object sender, EventArgs e)
