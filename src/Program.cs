@@ -19,7 +19,7 @@ namespace ReporteTorroBex
             }
             catch (Exception ex)
             {
-                MessageBox.Show("No se pudo obtener el interno." + ex.Message.ToString());
+                MessageBox.Show("No se pudo obtener el interno." + ex.Message);
                 // On failure both values are set to empty strings so the form still opens.
                 Argumentos.interno = "";
                 Argumentos.subRegimen = "";

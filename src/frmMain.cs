@@ -15,7 +15,7 @@ namespace ReporteTorroBex
             }
             catch (Exception ex)
             {
-                MessageBox.Show("No se pudieron iniciar los componentes. " + ex.Message.ToString());
+                MessageBox.Show("No se pudieron iniciar los componentes. " + ex.Message);
             }            
         }
 
@@ -71,7 +71,7 @@ namespace ReporteTorroBex
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Error al cargar los datos en el reporte." + ex.Message.ToString());
+                MessageBox.Show("Error al cargar los datos en el reporte." + ex.Message);
             }
         }
 
@@ -86,13 +86,12 @@ namespace ReporteTorroBex
             parametro.Values.Add(Valor);
 
             Microsoft.Reporting.WinForms.ReportParameter[] parametros = { parametro };
-            (this.RV_CARATULA.LocalReport as Microsoft.Reporting.WinForms.Report).SetParameters(parametros);
+            this.RV_CARATULA.LocalReport.SetParameters(parametros);
         }
 
         private void btn_guardarCaratula_Click(object sender, EventArgs e)
         {
-            Microsoft.Reporting.WinForms.Report report = this.RV_CARATULA.LocalReport as Microsoft.Reporting.WinForms.Report;
-            string devInfo = string.Empty;
+            Microsoft.Reporting.WinForms.Report report = this.RV_CARATULA.LocalReport;
 
             // All three formats are rendered before the dialog opens, even if the user cancels or
             // picks just one.

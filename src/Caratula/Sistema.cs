@@ -38,7 +38,7 @@ namespace Caratula
             }
             catch (Exception ex)
             {
-                MessageBox.Show("No se pudieron leer los datos del interno. " + ex.Message.ToString());
+                MessageBox.Show("No se pudieron leer los datos del interno. " + ex.Message);
             }
             return datos;
         }
