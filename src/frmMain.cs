@@ -95,7 +95,7 @@ namespace ReporteTorroBex
 
             // All three formats are rendered before the dialog opens, even if the user cancels or
             // picks just one.
-            byte[] Bytes = report.Render("PDF");
+            byte[] BytesPdf = report.Render("PDF");
             byte[] BytesExcel = report.Render("Excel");
             byte[] BytesWord = report.Render("Word");
 
@@ -111,7 +111,7 @@ namespace ReporteTorroBex
                 {
                     if (saveFileDialog1.FilterIndex == 1)
                     {
-                        fs.Write(Bytes, 0, Bytes.Length);
+                        fs.Write(BytesPdf, 0, BytesPdf.Length);
                         fs.Close();
                     }
                     else if (saveFileDialog1.FilterIndex == 2)
